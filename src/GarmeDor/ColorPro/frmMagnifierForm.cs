@@ -178,7 +178,10 @@ namespace GarmeDor.ColorPro
                         using (_graphicsShowMagnifier)
                         {
                             _graphicsShowMagnifier.InterpolationMode = _interpolationMode;
-                            _graphicsShowMagnifier.DrawImage(_bmpMagnifierCaptureFromDesktop, dest, 0, 0, w, h, System.Drawing.GraphicsUnit.Pixel);
+                            // libgdiplus ignores the interpolation mode when DrawImage is given a
+                            // source rectangle, so the w by h region is cut out first.
+                            using (System.Drawing.Bitmap source = _bmpMagnifierCaptureFromDesktop.Clone(new System.Drawing.Rectangle(0, 0, w, h), _bmpMagnifierCaptureFromDesktop.PixelFormat))
+                                _graphicsShowMagnifier.DrawImage(source, dest);
 
                             //Draw to the middle pixel of the magnifier (to mimic a cross-hairs effect)   
                             if (chkMagnifierHiLite.Checked)
@@ -304,6 +307,7 @@ namespace GarmeDor.ColorPro
 
         public void CheckUncheckPickColorsCheckbox(bool checkUncheck)
         {
+            chkEnableColorPick.Checked = checkUncheck;
         }
 
       public System.Windows.Forms.CheckBox PickColorsCheckBox
