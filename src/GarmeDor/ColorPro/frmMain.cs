@@ -53,7 +53,7 @@ namespace GarmeDor.ColorPro
         /// </summary>
         private string ColorsFilePath
         {
-            get { return Path.Combine(Path.Combine(AppPrimaryCurrentContext.GetInstance().WorkingFolder, AppPrimaryDefs.FOLDER_ADD_ONS), AppDefs.FILE_COLORS_HISTORY); }
+            get { return Path.Combine(AppPrimaryCurrentContext.GetInstance().WorkingFolder, AppPrimaryDefs.FOLDER_ADD_ONS, AppDefs.FILE_COLORS_HISTORY); }
         }
 
         /// <summary>
