@@ -323,6 +323,8 @@ namespace MagnifierProject {
                                      .Contains("copiedRGBToClipboardSuccessfully")) {
                                 locusEffectComponent.AddLocusEffect(
                                     textLocusEffectAdedAtFirstPosition);
+                            } else {
+                                textLocusEffectAdedAtFirstPosition.Font.Dispose();
                             }
                             // The helper's point is taken as client coordinates and converted with
                             // RectangleToScreen, so the animation covers the list's area on

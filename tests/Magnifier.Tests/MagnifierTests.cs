@@ -66,7 +66,7 @@ namespace Magnifier.Tests
         }
 
         [Fact]
-        public void PointerMoveFillsLabelsAndNearestNeighborDrawsExactBlocks()
+        public void PointerMoveFillsLabelsDrawsExactBlocksAndReleasesTheLastCapture()
         {
             File.Delete(ColorsFile);
             using (Form patch = ShowPatch())
@@ -86,6 +86,10 @@ namespace Magnifier.Tests
                     Color c = view.GetPixel(x, 5);
                     Assert.True(c.ToArgb() == Left.ToArgb() || c.ToArgb() == Right.ToArgb(), "blended pixel " + c + " at " + x);
                 }
+
+                Bitmap capture = Field<Bitmap>(magnifier, "_bmpMagnifierCaptureFromDesktop");
+                magnifier.MouseActivity(main, new AppMouseEventArgsExtended(MouseButtons.None, 0, 1060, 700, 0, false));
+                Assert.Throws<ArgumentException>(() => capture.Width);
                 main.ucMagnifier_ClickedUp(null, null, null);
             }
         }

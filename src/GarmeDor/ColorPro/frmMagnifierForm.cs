@@ -120,6 +120,7 @@ namespace GarmeDor.ColorPro
                 //get the color info
                 myMagnifyColor = PrimaryProjects.AppCaptureScreen.GetDesktopImageXY(e.X, e.Y, 0, 0, new System.Drawing.Size(1, 1));
                 myColorForMagnifier = myMagnifyColor.GetPixel(0, 0);
+                myMagnifyColor.Dispose();
                 pnlCurrentColor.BackColor = myColorForMagnifier;
                 ////set the info label
                 if ((chkEnableColors.Checked || chkEnableColorPick.Checked))
@@ -146,9 +147,13 @@ namespace GarmeDor.ColorPro
                 if ((zoomFactor >= 2 && picMagnifier.Width >= 1 && picMagnifier.Height >= 1))
                 {
                     // Both buffers follow the picture box size, so a resized window gets a
-                    // magnified image that fills it instead of a stretched or clipped one.
+                    // magnified image that fills it instead of a stretched or clipped one. The old
+                    // buffers are released, and the box shows nothing until the new one is drawn.
                     if ((_bmpMagnifierCaptureFromDesktop.Width != picMagnifier.Width || _bmpMagnifierCaptureFromDesktop.Height != picMagnifier.Height))
                     {
+                        _bmpMagnifierCaptureFromDesktop.Dispose();
+                        picMagnifier.Image = null;
+                        _bmpMagnifierDrawOnThis.Dispose();
                         _bmpMagnifierCaptureFromDesktop = new System.Drawing.Bitmap(picMagnifier.Width, picMagnifier.Height);
                         _bmpMagnifierDrawOnThis = new System.Drawing.Bitmap(picMagnifier.Width, picMagnifier.Height);
                     }
@@ -158,7 +163,10 @@ namespace GarmeDor.ColorPro
                     // region sits around the cursor. Example: a 425-pixel-wide box at zoom 4 gives
                     // 425/4/2 = 53.
                     offSetY = picMagnifier.Height / zoomFactor / 2;
+                    // The previous capture is released once the new one is taken.
+                    System.Drawing.Bitmap previousCapture = _bmpMagnifierCaptureFromDesktop;
                     _bmpMagnifierCaptureFromDesktop = PrimaryProjects.AppCaptureScreen.GetDesktopImageXY(e.X, e.Y, offSetX, offSetY, new System.Drawing.Size(picMagnifier.Width, picMagnifier.Height));
+                    previousCapture.Dispose();
                     myNewGraphics = System.Drawing.Graphics.FromImage(_bmpMagnifierCaptureFromDesktop);
                     using (myNewGraphics)
                     {
@@ -338,6 +346,10 @@ namespace GarmeDor.ColorPro
                         {
                             provider.AddLocusEffect(locusEffect);
                         }
+                        else
+                        {
+                            locusEffect.Font.Dispose();
+                        }
                         System.Drawing.Point p = gui.GetClosesParentControlToForm(trackBarZoom);
                         // The animation area is 150x150 and sits 150 pixels above the point found
                         // for the zoom track bar, then is turned into screen coordinates.
@@ -368,6 +380,7 @@ namespace GarmeDor.ColorPro
             {
                 _interpolationMode = frm.InterpolationMode;
             }
+            frm.Dispose();
         }
     }
 }
