@@ -1,7 +1,5 @@
 #region
 
-#region
-
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -310,7 +308,7 @@ namespace MagnifierProject {
                         textLocusEffectAdedAtFirstPosition.AnimationTime
                             = 200;
                         textLocusEffectAdedAtFirstPosition.
-                            Name = ("copiedRGBToClipboardSuccessfully");
+                            Name = "copiedRGBToClipboardSuccessfully";
                         LocusEffectsProvider locusEffectComponent
                             = (LocusEffectsProvider)
                               AppCurrentContext.GetInstance().
@@ -331,7 +329,6 @@ namespace MagnifierProject {
                             // screen.
                             Point location
                                 = gui.GetClosesParentControlToForm(lstViewPalletes);
-                            location = new Point(location.X, location.Y);
                             locusEffectComponent.ShowLocusEffect(this,
                                 RectangleToScreen(new Rectangle(location,
                                                                 new Size(
@@ -553,6 +550,4 @@ namespace MagnifierProject {
         /// </summary>
         public delegate void AddColorToHistoryAndSelectItInPaletteDelegate(Color myColorForMagnifier);
     }
-
-    #endregion
 }
