@@ -6,8 +6,6 @@ namespace GarmeDor.ColorPro
 {
     public partial class frmMagnifierForm : PrimaryProjects.AppGeneralForm
     {
-        #region ctor 
-
         private frmColors _frmCustomColorSelection = null;
         int decalateX;
         int decalateY;
@@ -123,7 +121,7 @@ namespace GarmeDor.ColorPro
                 myMagnifyColor.Dispose();
                 pnlCurrentColor.BackColor = myColorForMagnifier;
                 ////set the info label
-                if ((chkEnableColors.Checked || chkEnableColorPick.Checked))
+                if (chkEnableColors.Checked || chkEnableColorPick.Checked)
                 {
                     lblCurrentRGBColor.Text = "RGB: " + myColorForMagnifier.R + "," + myColorForMagnifier.G + "," + myColorForMagnifier.B;
                     lblCurrentHSLColor.Text = "HSL: " + Math.Round(myColorForMagnifier.GetHue(), 2) + "," + Math.Round(myColorForMagnifier.GetSaturation(), 2) + "," + Math.Round(myColorForMagnifier.GetBrightness(), 2);
@@ -134,7 +132,7 @@ namespace GarmeDor.ColorPro
                     // click, so one click adds one color. The cast assumes the caller always
                     // passes AppMouseEventArgsExtended; any other argument type throws, and the
                     // catch below hides it.
-                    if ((chkEnableColorPick.Checked && e.Clicks == 1 && !((PrimaryProjects.AppMouseEventArgsExtended)e).IsButtonUp))
+                    if (chkEnableColorPick.Checked && e.Clicks == 1 && !((PrimaryProjects.AppMouseEventArgsExtended)e).IsButtonUp)
                     {
                         GetHiLiteEdColor();
                     }
@@ -144,12 +142,12 @@ namespace GarmeDor.ColorPro
                 // Zoom below 2 or a zero-sized picture box would make the size and division math
                 // below meaningless, so no drawing is done while the form is minimized or
                 // collapsed.
-                if ((zoomFactor >= 2 && picMagnifier.Width >= 1 && picMagnifier.Height >= 1))
+                if (zoomFactor >= 2 && picMagnifier.Width >= 1 && picMagnifier.Height >= 1)
                 {
                     // Both buffers follow the picture box size, so a resized window gets a
                     // magnified image that fills it instead of a stretched or clipped one. The old
                     // buffers are released, and the box shows nothing until the new one is drawn.
-                    if ((_bmpMagnifierCaptureFromDesktop.Width != picMagnifier.Width || _bmpMagnifierCaptureFromDesktop.Height != picMagnifier.Height))
+                    if (_bmpMagnifierCaptureFromDesktop.Width != picMagnifier.Width || _bmpMagnifierCaptureFromDesktop.Height != picMagnifier.Height)
                     {
                         _bmpMagnifierCaptureFromDesktop.Dispose();
                         picMagnifier.Image = null;
@@ -178,8 +176,8 @@ namespace GarmeDor.ColorPro
                         // block. Example: 425x126 at zoom 4 gives a 106x31 source region.
                         w = picMagnifier.Width / zoomFactor;
                         h = picMagnifier.Height / zoomFactor;
-                        x = picMagnifier.Left - picMagnifier.Width / ((float)2 * zoomFactor) + picMagnifier.Width / zoomFactor;
-                        y = picMagnifier.Top - picMagnifier.Height / ((float)2 * zoomFactor) + picMagnifier.Height / zoomFactor;
+                        x = picMagnifier.Left - picMagnifier.Width / (2f * zoomFactor) + picMagnifier.Width / zoomFactor;
+                        y = picMagnifier.Top - picMagnifier.Height / (2f * zoomFactor) + picMagnifier.Height / zoomFactor;
                         bmpMagnifyWidth = _bmpMagnifierCaptureFromDesktop.Width;
                         bmpMagnifyHeight = _bmpMagnifierCaptureFromDesktop.Height;
                         _graphicsShowMagnifier = System.Drawing.Graphics.FromImage(_bmpMagnifierDrawOnThis);
@@ -270,8 +268,6 @@ namespace GarmeDor.ColorPro
             _frmMain.ucMagnifier_ClickedUp(null, null, null);
         }
 
-        #endregion
-
       public System.Windows.Forms.ToolTip MagnifierToolTip
         {
             get { return toolTip1; }
@@ -297,11 +293,9 @@ namespace GarmeDor.ColorPro
             base.WndProc(ref m);
         }
 
-        #region ctor
-
       private void chkEnableColorPick_CheckedChanged(System.Object sender, System.EventArgs e)
         {
-            if (chkEnableColorPick.Checked == true)
+            if (chkEnableColorPick.Checked)
             {
                 PrimaryProjects.AppPrimaryCurrentContext.GetInstance().ShowToolTipForControl(toolTip1, "When the 'Pick' checkbox is checked, you can click anywhere on the screen to pick colors. The colors are added to the current palette in the Edit Palette section!", chkEnableColorPick, 2000);
             }
@@ -362,8 +356,6 @@ namespace GarmeDor.ColorPro
                 }
             }
         }
-
-        #endregion
 
         private void cmbInterpolationMode_SelectedIndexChanged(object sender, EventArgs e)
         {
